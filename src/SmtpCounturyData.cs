@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+
+namespace MMSCONFIG
+{
+    /// <summary>
+    /// One country with its operators. _ItemNum must always equal the list length, since
+    /// GetOperatorName sizes its array from it, so change the list only through Add and Remove.
+    /// </summary>
+    public class SmtpCounturyData : System.IComparable
+    {
+        private int _ItemNum;
+        private string _CountryName;
+        private List<SmtpOperatorData> _Operator = null;
+
+        public SmtpCounturyData()
+        {
+            _ItemNum = 0;
+            _CountryName = "";
+            _Operator = new List<SmtpOperatorData>();
+        }
+
+        public SmtpCounturyData(string countryName)
+        {
+            _ItemNum = 0;
+            _CountryName = countryName;
+            _Operator = new List<SmtpOperatorData>();
+        }
+
+        public SmtpCounturyData(string countryName, SmtpOperatorData operatorName)
+        {
+            _ItemNum = 0;
+            _CountryName = countryName ;
+            _Operator = new List<SmtpOperatorData>();
+            _Operator.Add(operatorName);
+            _ItemNum++;
+        }
+
+        public string CountryName
+        {
+            get { return _CountryName; }
+            set { _CountryName = value; }
+        }
+
+        public int Count
+        {
+            get { return _ItemNum; }
+        }
+
+        public void Add(SmtpOperatorData data)
+        {
+            _Operator.Add(data);
+            _ItemNum++;
+        }
+
+        public string[] GetOperatorName()
+        {
+            string[] String = new string[_ItemNum];
+            int i = 0;
+            foreach (SmtpOperatorData d in _Operator)
+            {
+                String[i++] = d.Operator;
+            }
+            return String;
+        }
+
+        public SmtpOperatorData GetOperatorData(int index)
+        {
+            // An index outside 0 to Count-1 gives a new operator named "Nothing" that is not in
+            // the list, instead of throwing.
+            if (index >= 0 && index < _ItemNum)
+                return _Operator[index];
+            else
+            {
+                SmtpOperatorData Nothing = new SmtpOperatorData("Nothing");
+                return Nothing;
+            }
+        }
+
+        /// <summary>
+        /// Orders by country name as Array.Sort ranks the two names: 1 when the other name comes
+        /// first, -1 otherwise. A null or non-country argument lands in the catch and gives 0.
+        /// </summary>
+        public int CompareTo(object obj)
+        {
+            int Result = 0;
+            try
+            {
+                SmtpCounturyData CompareObj = (SmtpCounturyData)obj;  
+                string[] b = new string[2];
+                b[0] = this.CountryName;
+                b[1] = CompareObj.CountryName;
+                Array.Sort(b);
+                if (b[0].Equals(CompareObj.CountryName))
+                {
+                    Result = 1;
+                }
+                else
+                {
+                    Result = -1;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            return Result;
+        }
+
+        #region remove
+        public bool Remove(SmtpOperatorData data)
+        {
+            if (_Operator.Contains(data))
+            {
+                _Operator.Remove(data);
+                _ItemNum--;
+                return true;
+            }
+            else
+                return false;
+        }
+        #endregion
+    }
+}
