@@ -11,6 +11,14 @@ namespace MMSCONFIG
 {
     public partial class FormMain : Form
     {
+        // The operator databases as read at start, each sorted before its combo is filled.
+        private List<MmscCounturyData> listCountry = new List<MmscCounturyData>();
+        private List<SmtpCounturyData> listSmtpCountry = new List<SmtpCounturyData>();
+        private List<EmailServerData> listEmailServer = new List<EmailServerData>();
+
+        public FormMain() {
+            InitializeComponent();
+        }
 
         #region HT300
 
@@ -434,7 +442,7 @@ namespace MMSCONFIG
             data.SmtpEmail3 = SmtpEmail3;
             data.SmtpEmail4 = SmtpEmail4;
             data.Smtpsmsswitch = SmtpSmsSwitch;
-            data.SmtpEmail4 = SmtpEmail4;
+            data.SmtpNumber = SmtpNumber;
             int[] TempData = data.GetData();
             return TempData;
         }
@@ -753,6 +761,159 @@ namespace MMSCONFIG
                 tbSmtpEmailPassword.Text = data.SendEmailPassword;
             }
         }
+
+        #endregion
+
+        #region event handlers
+
+        private void FormMain_Load(object sender, EventArgs e) {
+            InitializeHT300();
+            InitializeMMS();
+            InitializeSMTP();
+        }
+
+        private void timerDisplayDateTime_Tick(object sender, EventArgs e) {
+            DispayDateTime();
+        }
+
+        /// <summary>
+        /// Each of boxes 2 to 4 takes text only while the box before it holds some.
+        /// </summary>
+        private void timerCheckPhoneEmail_Tick(object sender, EventArgs e) {
+            tbMmsPhone2.Enabled = tbMmsPhone1.Text.Length > 0;
+            tbMmsPhone3.Enabled = tbMmsPhone2.Text.Length > 0;
+            tbMmsPhone4.Enabled = tbMmsPhone3.Text.Length > 0;
+            tbMmsEmail2.Enabled = tbMmsEmail1.Text.Length > 0;
+            tbMmsEmail3.Enabled = tbMmsEmail2.Text.Length > 0;
+            tbMmsEmail4.Enabled = tbMmsEmail3.Text.Length > 0;
+            tbSmtpEmail2.Enabled = tbSmtpEmail1.Text.Length > 0;
+            tbSmtpEmail3.Enabled = tbSmtpEmail2.Text.Length > 0;
+            tbSmtpEmail4.Enabled = tbSmtpEmail3.Text.Length > 0;
+        }
+
+        private void btSaveInformation_Click(object sender, EventArgs e) {
+            if (tabControlMain.SelectedTab == tabPageCamera) {
+                SaveToFile("MENU.DAT", SaveToMenuFile());
+            } else if (tabControlMain.SelectedTab == tabPageMms) {
+                btSaveMMS_Click(sender, e);
+            } else if (tabControlMain.SelectedTab == tabPageSmtp) {
+                btSaveSmtp_Click(sender, e);
+            }
+        }
+
+        private void btSaveMMS_Click(object sender, EventArgs e) {
+            SaveToFile("MMS.DAT", SaveToMmsFile());
+        }
+
+        private void btSaveSmtp_Click(object sender, EventArgs e) {
+            SaveToFile("SMTP.DAT", SaveToSmtpFile());
+        }
+
+        private void btDefaultHT300_Click(object sender, EventArgs e) {
+            if (tabControlMain.SelectedTab == tabPageCamera) {
+                InitializeHT300();
+            } else if (tabControlMain.SelectedTab == tabPageMms) {
+                InitializeMMS();
+            } else if (tabControlMain.SelectedTab == tabPageSmtp) {
+                InitializeSMTP();
+            }
+        }
+
+        /// <summary>
+        /// Refills an operator combo with a country's operators and selects the first, if any.
+        /// </summary>
+        private static void DisplayCountryOperators(ComboBox cbOperator, string[] Operators) {
+            cbOperator.Items.Clear();
+            cbOperator.Items.AddRange(Operators);
+            if (Operators.Length > 0) cbOperator.Text = cbOperator.Items[0].ToString();
+        }
+
+        private void cbMmsCountry_SelectedIndexChanged(object sender, EventArgs e) {
+            // Combo indices match list indices, since the combo is filled from the sorted list.
+            if (cbMmsCountry.SelectedIndex >= 0)
+                DisplayCountryOperators(cbMmsOperator, listCountry[cbMmsCountry.SelectedIndex].GetOperatorName());
+        }
+
+        private void cbSmtpCountry_SelectedIndexChanged(object sender, EventArgs e) {
+            if (cbSmtpCountry.SelectedIndex >= 0)
+                DisplayCountryOperators(cbSmtpOperator, listSmtpCountry[cbSmtpCountry.SelectedIndex].GetOperatorName());
+        }
+
+        private void cbMmsOperator_SelectedIndexChanged(object sender, EventArgs e) {
+            DisplayMmsDefaultOperatorInfor();
+        }
+
+        private void cbSmtpOperator_SelectedValueChanged(object sender, EventArgs e) {
+            DisplaySmtpDefaultOperatorInfor();
+        }
+
+        /// <summary>
+        /// Server n - 1 of listEmailServer sits at combo index n. "Other" (index 0) leaves the
+        /// fields for the user to fill.
+        /// </summary>
+        private void cbSmtpType_SelectedIndexChanged(object sender, EventArgs e) {
+            int Index = cbSmtpType.SelectedIndex;
+            if ((Index >= 1) && (Index <= listEmailServer.Count)) {
+                EmailServerData data = listEmailServer[Index - 1];
+                tbSmtpServer.Text = data.Http;
+                tbSmtpPort.Text = data.Port;
+                // Kind is the value SaveToSmtpFile writes to SmtpPort slot 31.
+                if (data.Kind == "1")
+                    rdBttype2.Checked = true;
+                else if (data.Kind == "2")
+                    rdBttype3.Checked = true;
+                else
+                    rdBttype1.Checked = true;
+            }
+        }
+
+        private void cbMmsMode_SelectedIndexChanged(object sender, EventArgs e) {
+            // Manual (index 0) lets the user type the operator settings; Auto takes them from the
+            // database.
+            SetGpMmsStatus(cbMmsMode.SelectedIndex == 0);
+        }
+
+        // The values of these controls are read at Save, or the controls are hidden.
+        private void FormMain_Paint(object sender, PaintEventArgs e) { }
+        private void FormMain_Resize(object sender, EventArgs e) { }
+        private void btAbout_Click(object sender, EventArgs e) { }
+        private void btLoad_Click(object sender, EventArgs e) { }
+        private void btModifyData_Click(object sender, EventArgs e) { }
+        private void cbCameraResolution_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void cbDelay_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void cbISO_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void cbLanguage_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void cbLanguage_SelectionChangeCommitted(object sender, EventArgs e) { }
+        private void cbMmsStatus_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void cbMode_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void cbPassword_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void cbSmtpMode_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void cbSmtpStatus_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void cbTimerLapseStatus_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void cbTimerStatus1_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void cbTimerStatus2_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void cbTimerStatus3_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void cbTvMode_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void cbVideoResolution_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void groupBox15_Enter(object sender, EventArgs e) { }
+        private void label4_Click(object sender, EventArgs e) { }
+        private void label58_Click(object sender, EventArgs e) { }
+        private void rdBttype1_CheckedChanged(object sender, EventArgs e) { }
+        private void splitContainer1_Panel1_Paint(object sender, PaintEventArgs e) { }
+        private void tabPageCamera_Paint(object sender, PaintEventArgs e) { }
+        private void tabPageMms_Paint(object sender, PaintEventArgs e) { }
+        private void tabPageSmtp_Paint(object sender, PaintEventArgs e) { }
+        private void tbID_KeyPress(object sender, KeyPressEventArgs e) { }
+        private void tbID_TextChanged(object sender, EventArgs e) { }
+        private void tbMmsIp_TextChanged(object sender, EventArgs e) { }
+        private void tbMmsMmsc_TextChanged(object sender, EventArgs e) { }
+        private void tbMmsPhone4_TextChanged(object sender, EventArgs e) { }
+        private void tbMmsPort_TextChanged(object sender, EventArgs e) { }
+        private void tbSmtpEmail1_TextChanged(object sender, EventArgs e) { }
+        private void tbSmtpEmail3_TextChanged(object sender, EventArgs e) { }
+        private void tvMain_AfterSelect(object sender, TreeViewEventArgs e) { }
+        private void tvMain_KeyUp(object sender, KeyEventArgs e) { }
+        private void tvMain_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e) { }
 
         #endregion
     }
