@@ -29,7 +29,7 @@ namespace MMSCONFIG.Tests
 
         public T Get<T>(string name) => (T)typeof(FormMain).GetField(name, Private).GetValue(Form);
 
-        public object Call(string method, params object[] args) => typeof(FormMain).GetMethod(name: method, bindingAttr: Private).Invoke(Form, args);
+        public object Call(string method, params object[] args) => typeof(FormMain).GetMethod(method, Private).Invoke(Form, args);
 
         /// <summary>Runs an event handler as its control would.</summary>
         public void Raise(string handler) => Call(handler, Form, EventArgs.Empty);
