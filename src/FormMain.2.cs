@@ -663,9 +663,9 @@ namespace MMSCONFIG
                         bwWrite.Close();
                         write.Close();
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-
+                        MessageBox.Show(ex.Message);
                     }
                 }
             }
@@ -701,8 +701,9 @@ namespace MMSCONFIG
                         bwWrite.Close();
                         write.Close();
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
                         return;
                     }
                 }

@@ -63,7 +63,8 @@ namespace MMSCONFIG
 
         /// <summary>
         /// Orders by country name as Array.Sort ranks the two names: 1 when the other name comes
-        /// first, -1 otherwise. A null or non-country argument lands in the catch and gives 0.
+        /// first, 0 when the names are equal, -1 otherwise. A null or non-country argument lands in
+        /// the catch and gives 0.
         /// </summary>
         public int CompareTo(object obj)
         {
@@ -75,7 +76,11 @@ namespace MMSCONFIG
                 b[0] = this.CountryName;
                 b[1] = CompareObj.CountryName;
                 Array.Sort(b);
-                if (b[0].Equals(CompareObj.CountryName))
+                if (b[0].Equals(b[1]))
+                {
+                    Result = 0;
+                }
+                else if (b[0].Equals(CompareObj.CountryName))
                 {
                     Result = 1;
                 }

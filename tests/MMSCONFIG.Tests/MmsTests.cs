@@ -25,6 +25,7 @@ namespace MMSCONFIG.Tests
             Assert.Equal("O2 UK", ShownForm.Text(data, 2 * 256 + 16));
             Assert.Equal("wap.o2.co.uk", ShownForm.Text(data, 2 * 256 + 32));
             Assert.Equal("8080", ShownForm.Text(data, 2 * 256 + 240));
+            Assert.Equal(0, new MmscCounturyData("Germany").CompareTo(new MmscCounturyData("Germany")));
         }
 
         [Fact]

@@ -25,6 +25,7 @@ namespace MMSCONFIG.Tests
                 Enumerable.Range(0, 3).Select(r => ShownForm.Text(data, r * 176)));
             Assert.Equal("O2 UK", ShownForm.Text(data, 2 * 176 + 16));
             Assert.Equal("o2web", ShownForm.Text(data, 2 * 176 + 80));
+            Assert.Equal(0, new SmtpCounturyData("Germany").CompareTo(new SmtpCounturyData("Germany")));
         }
 
         [Fact]
