@@ -194,10 +194,9 @@ namespace MMSCONFIG
             if (sfd.ShowDialog() == DialogResult.OK) {
                 try {
                     FileStream write = new FileStream(sfd.FileName, FileMode.Create);
-                    byte[] SendData = new byte[TempData.Length];
                     // Each int keeps only its low 8 bits. For example, 300 becomes 44, and an
                     // IndexOf result of -1 (text not in the list) becomes 0xFF.
-                    SendData = Array.ConvertAll<int, byte>(TempData, IntToByte);
+                    byte[] SendData = Array.ConvertAll<int, byte>(TempData, IntToByte);
                     write.Write(SendData, 0, SendData.Length);
                     write.Flush();
                     write.Close();
@@ -227,8 +226,7 @@ namespace MMSCONFIG
             // The six values are filled by GetSystemDateTime. When it returns false, the date and
             // time in data are left as CameraData sets them.
             int[] SystemTime = new int[6];
-            bool Ret = MyselfClass.GetSystemDateTime(ref SystemTime);
-            if (Ret == true) data.SetDateTime(SystemTime);
+            if (MyselfClass.GetSystemDateTime(ref SystemTime)) data.SetDateTime(SystemTime);
             
             data.DateFormat = cbDateFormat.Items.IndexOf(cbDateFormat.Text);
             data.Distance = cbDistance.Items.IndexOf(cbDistance.Text);
@@ -237,23 +235,19 @@ namespace MMSCONFIG
 
             // Timer layout: status index, then open hour/minute/second, then close
             // hour/minute/second. Only the time of day from the pickers is used.
-            int[] Timer1 = new int[7] { cbTimerStatus1.Items.IndexOf(cbTimerStatus1.Text), dtOpen1.Value.Hour, dtOpen1.Value.Minute
+            data.Timer1 = new int[7] { cbTimerStatus1.Items.IndexOf(cbTimerStatus1.Text), dtOpen1.Value.Hour, dtOpen1.Value.Minute
                                                               ,dtOpen1.Value.Second,dtClose1.Value.Hour,dtClose1.Value.Minute,dtClose1.Value.Second };
-            data.Timer1 = Timer1;
 
-            int[] Timer2 = new int[7] { cbTimerStatus2.Items.IndexOf(cbTimerStatus2.Text), dtOpen2.Value.Hour, dtOpen2.Value.Minute
+            data.Timer2 = new int[7] { cbTimerStatus2.Items.IndexOf(cbTimerStatus2.Text), dtOpen2.Value.Hour, dtOpen2.Value.Minute
                                                               ,dtOpen2.Value.Second,dtClose2.Value.Hour,dtClose2.Value.Minute,dtClose2.Value.Second };
-            data.Timer2 = Timer2;
 
-            int[] Timer3 = new int[7] { cbTimerStatus3.Items.IndexOf(cbTimerStatus3.Text), dtOpen3.Value.Hour, dtOpen3.Value.Minute
+            data.Timer3 = new int[7] { cbTimerStatus3.Items.IndexOf(cbTimerStatus3.Text), dtOpen3.Value.Hour, dtOpen3.Value.Minute
                                                               ,dtOpen3.Value.Second,dtClose3.Value.Hour,dtClose3.Value.Minute,dtClose3.Value.Second };
-            data.Timer3 = Timer3;
 
             // The time-lapse block is 12 slots: status index, hour, minute and second, followed by
             // eight zero slots.
-            int[] TimeLapse = new int[12] { cbTimerLapseStatus.Items.IndexOf(cbTimerLapseStatus.Text), dtTimerLapse.Value.Hour
+            data.TimerLapse = new int[12] { cbTimerLapseStatus.Items.IndexOf(cbTimerLapseStatus.Text), dtTimerLapse.Value.Hour
                                                                       , dtTimerLapse.Value.Minute, dtTimerLapse.Value.Second ,0,0,0,0,0,0,0,0};
-            data.TimerLapse = TimeLapse;
 
             data.TVMode = cbTvMode.Items.IndexOf(cbTvMode.Text);
             data.PasswordSwitch = cbPassword.Items.IndexOf(cbPassword.Text);
@@ -268,8 +262,7 @@ namespace MMSCONFIG
                 if (!(TempNum[i] > 0x30)) TempNum[i] = 0x30;
             }
             data.PasswordInfor = TempNum;
-            int[] TempData = data.GetData();
-            return TempData;
+            return data.GetData();
         }
 
         private int[] SaveToMmsFile() {
@@ -352,8 +345,7 @@ namespace MMSCONFIG
             data.Email2 = Email2;
             data.Email3 = Email3;
             data.Email4 = Email4;
-            int[] TempData = data.GetData();
-            return TempData;
+            return data.GetData();
         }
 
         private int[] SaveToSmtpFile() 
@@ -443,8 +435,7 @@ namespace MMSCONFIG
             data.SmtpEmail4 = SmtpEmail4;
             data.Smtpsmsswitch = SmtpSmsSwitch;
             data.SmtpNumber = SmtpNumber;
-            int[] TempData = data.GetData();
-            return TempData;
+            return data.GetData();
         }
 
         private static byte IntToByte(int SourceData) {
@@ -489,7 +480,7 @@ namespace MMSCONFIG
                         {
                             // The country name is taken from the first attribute, whatever that
                             // attribute is called.
-                            string CountryName = Country.Attributes[0].Value.ToString();
+                            string CountryName = Country.Attributes[0].Value;
                             MmscCounturyData ctData = new MmscCounturyData(CountryName);
                             if (Country.HasChildNodes)
                             {
@@ -550,7 +541,7 @@ namespace MMSCONFIG
                     foreach (XmlNode node1 in nodeList) {
                         XmlElement Country = (XmlElement)node1;
                         if (Country.Name == "Country") {
-                            string CountryName = Country.Attributes[0].Value.ToString();
+                            string CountryName = Country.Attributes[0].Value;
                             SmtpCounturyData ctData = new SmtpCounturyData(CountryName);
                             if (Country.HasChildNodes) {
                                 foreach (XmlNode node2 in Country) {
@@ -631,12 +622,8 @@ namespace MMSCONFIG
             int i;
             if (FileType == 1)
             {
-                // This buffer is replaced by the array that GetMmsData returns. One record is
-                // written per operator, countries in sorted order.
-                byte[] pbData1 = new byte[256];
+                // One record is written per operator, countries in sorted order.
                 string Filename = path + "\\MMSOp.dat";
-                MmscOperatorData MData = new MmscOperatorData();
-                string CounturyName = "";
                 if (listCountry.Count > 0)
                 {
                     try
@@ -647,15 +634,12 @@ namespace MMSCONFIG
                         BinaryWriter bwWrite = new BinaryWriter(write);
                         foreach (MmscCounturyData data in listCountry)
                         {
-                            CounturyName = data.CountryName;
                             if (data.Count > 0)
                             {
                                 for (i = 0; i < data.Count; i++)
                                 {
-                                    MData = data.GetOperatorData(i);
-                                    OperatorBinaryFile fData = new OperatorBinaryFile(CounturyName, MData);
-                                    pbData1 = fData.GetMmsData();
-                                    bwWrite.Write(pbData1);
+                                    OperatorBinaryFile fData = new OperatorBinaryFile(data.CountryName, data.GetOperatorData(i));
+                                    bwWrite.Write(fData.GetMmsData());
                                 }
                             }
                         }
@@ -671,12 +655,8 @@ namespace MMSCONFIG
             }
             else if (FileType == 2)
             {
-                // This buffer is replaced by the array that GetSmtpData returns. One record is
-                // written per operator.
-                byte[] pbData1 = new byte[176];
+                // One record is written per operator.
                 string Filename = path + "\\SMTPOp.dat";
-                SmtpOperatorData MData = new SmtpOperatorData();
-                string CounturyName = "";
                 if (listSmtpCountry.Count > 0)
                 {
                     try
@@ -685,15 +665,12 @@ namespace MMSCONFIG
                         BinaryWriter bwWrite = new BinaryWriter(write);
                         foreach (SmtpCounturyData data in listSmtpCountry)
                         {
-                            CounturyName = data.CountryName;
                             if (data.Count > 0)
                             {
                                 for (i = 0; i < data.Count; i++)
                                 {
-                                    MData = data.GetOperatorData(i);
-                                    OperatorBinaryFile fData = new OperatorBinaryFile(CounturyName, MData);
-                                    pbData1 = fData.GetSmtpData();
-                                    bwWrite.Write(pbData1);
+                                    OperatorBinaryFile fData = new OperatorBinaryFile(data.CountryName, data.GetOperatorData(i));
+                                    bwWrite.Write(fData.GetSmtpData());
                                 }
                             }
                         }
