@@ -74,69 +74,57 @@ namespace MMSCONFIG
         {
             byte[] DBuffer = new byte[256];
             int Length = 0;
-            try
-            {
-                
-                #region country item 
-                // A null field makes GetBytes throw ArgumentNullException, which is passed on to
-                // the caller.
-                byte[] buffer = Encoding.Default.GetBytes(_Country);
-                // Byte count, not character count, sets the limit: with a multi-byte code page
-                // fewer than 16 characters may fit.
-                Length = 16 < buffer.Length ? 16 : buffer.Length;
-                Array.Copy(buffer, 0, DBuffer, 0, Length);
-                #endregion
+            #region country item 
+            // A null field makes GetBytes throw ArgumentNullException, which is passed on to
+            // the caller.
+            byte[] buffer = Encoding.Default.GetBytes(_Country);
+            // Byte count, not character count, sets the limit: with a multi-byte code page
+            // fewer than 16 characters may fit.
+            Length = 16 < buffer.Length ? 16 : buffer.Length;
+            Array.Copy(buffer, 0, DBuffer, 0, Length);
+            #endregion
 
-                #region operator item 
-                buffer = Encoding.Default.GetBytes(_Operator);
-                Length = 16 < buffer.Length ? 16 : buffer.Length;
-                Array.Copy(buffer, 0, DBuffer, 16, Length);
-                #endregion
+            #region operator item 
+            buffer = Encoding.Default.GetBytes(_Operator);
+            Length = 16 < buffer.Length ? 16 : buffer.Length;
+            Array.Copy(buffer, 0, DBuffer, 16, Length);
+            #endregion
 
-                #region APN item 
-                buffer = Encoding.Default.GetBytes(_APN);
-                Length = 48 < buffer.Length ? 48 : buffer.Length;
-                Array.Copy(buffer, 0, DBuffer, 32, Length);
-                #endregion
+            #region APN item 
+            buffer = Encoding.Default.GetBytes(_APN);
+            Length = 48 < buffer.Length ? 48 : buffer.Length;
+            Array.Copy(buffer, 0, DBuffer, 32, Length);
+            #endregion
 
-                #region Account item 
-                buffer = Encoding.Default.GetBytes(_Account);
-                Length = 48 < buffer.Length ? 48 : buffer.Length;
-                Array.Copy(buffer, 0, DBuffer, 80, Length);
-                #endregion
+            #region Account item 
+            buffer = Encoding.Default.GetBytes(_Account);
+            Length = 48 < buffer.Length ? 48 : buffer.Length;
+            Array.Copy(buffer, 0, DBuffer, 80, Length);
+            #endregion
 
-                #region Password item 
-                buffer = Encoding.Default.GetBytes(_Password);
-                Length = 48 < buffer.Length ? 48 : buffer.Length;
-                Array.Copy(buffer, 0, DBuffer, 128, Length);
-                #endregion
+            #region Password item 
+            buffer = Encoding.Default.GetBytes(_Password);
+            Length = 48 < buffer.Length ? 48 : buffer.Length;
+            Array.Copy(buffer, 0, DBuffer, 128, Length);
+            #endregion
 
-                #region MMSC item 
-                buffer = Encoding.Default.GetBytes(_MMSC);
-                Length = 48 < buffer.Length ? 48 : buffer.Length;
-                Array.Copy(buffer, 0, DBuffer, 176, Length);
-                #endregion
+            #region MMSC item 
+            buffer = Encoding.Default.GetBytes(_MMSC);
+            Length = 48 < buffer.Length ? 48 : buffer.Length;
+            Array.Copy(buffer, 0, DBuffer, 176, Length);
+            #endregion
 
-                #region IP item 
-                buffer = Encoding.Default.GetBytes(_GatewayIP);
-                Length = 16 < buffer.Length ? 16 : buffer.Length;
-                Array.Copy(buffer, 0, DBuffer, 224, Length);
-                #endregion
+            #region IP item 
+            buffer = Encoding.Default.GetBytes(_GatewayIP);
+            Length = 16 < buffer.Length ? 16 : buffer.Length;
+            Array.Copy(buffer, 0, DBuffer, 224, Length);
+            #endregion
 
-                #region Port item 
-                buffer = Encoding.Default.GetBytes(_GatewayPort);
-                Length = 8 < buffer.Length ? 8 : buffer.Length;
-                Array.Copy(buffer, 0, DBuffer, 240, Length);
-                #endregion
-            }
-            catch (System.ArrayTypeMismatchException e)
-            {
-                throw e;
-            }
-            catch (System.Exception ex)
-            {
-                throw ex;
-            }
+            #region Port item 
+            buffer = Encoding.Default.GetBytes(_GatewayPort);
+            Length = 8 < buffer.Length ? 8 : buffer.Length;
+            Array.Copy(buffer, 0, DBuffer, 240, Length);
+            #endregion
             // Bytes 248 to 255 are never written and stay zero.
             return DBuffer;
         }
@@ -147,47 +135,35 @@ namespace MMSCONFIG
             // field would start.
             byte[] DBuffer = new byte[176];
             int Length = 0;
-            try
-            {
+            #region country item 
+            byte[] buffer = Encoding.Default.GetBytes(_Country);
+            Length = 16 < buffer.Length ? 16 : buffer.Length;
+            Array.Copy(buffer, 0, DBuffer, 0, Length);
+            #endregion
 
-                #region country item 
-                byte[] buffer = Encoding.Default.GetBytes(_Country);
-                Length = 16 < buffer.Length ? 16 : buffer.Length;
-                Array.Copy(buffer, 0, DBuffer, 0, Length);
-                #endregion
+            #region operator item 
+            buffer = Encoding.Default.GetBytes(_Operator);
+            Length = 16 < buffer.Length ? 16 : buffer.Length;
+            Array.Copy(buffer, 0, DBuffer, 16, Length);
+            #endregion
 
-                #region operator item 
-                buffer = Encoding.Default.GetBytes(_Operator);
-                Length = 16 < buffer.Length ? 16 : buffer.Length;
-                Array.Copy(buffer, 0, DBuffer, 16, Length);
-                #endregion
+            #region APN item 
+            buffer = Encoding.Default.GetBytes(_APN);
+            Length = 48 < buffer.Length ? 48 : buffer.Length;
+            Array.Copy(buffer, 0, DBuffer, 32, Length);
+            #endregion
 
-                #region APN item 
-                buffer = Encoding.Default.GetBytes(_APN);
-                Length = 48 < buffer.Length ? 48 : buffer.Length;
-                Array.Copy(buffer, 0, DBuffer, 32, Length);
-                #endregion
+            #region Account item 
+            buffer = Encoding.Default.GetBytes(_Account);
+            Length = 48 < buffer.Length ? 48 : buffer.Length;
+            Array.Copy(buffer, 0, DBuffer, 80, Length);
+            #endregion
 
-                #region Account item 
-                buffer = Encoding.Default.GetBytes(_Account);
-                Length = 48 < buffer.Length ? 48 : buffer.Length;
-                Array.Copy(buffer, 0, DBuffer, 80, Length);
-                #endregion
-
-                #region Password item 
-                buffer = Encoding.Default.GetBytes(_Password);
-                Length = 48 < buffer.Length ? 48 : buffer.Length;
-                Array.Copy(buffer, 0, DBuffer, 128, Length);
-                #endregion
-            }
-            catch (System.ArrayTypeMismatchException e)
-            {
-                throw e;
-            }
-            catch (System.Exception ex)
-            {
-                throw ex;
-            }
+            #region Password item 
+            buffer = Encoding.Default.GetBytes(_Password);
+            Length = 48 < buffer.Length ? 48 : buffer.Length;
+            Array.Copy(buffer, 0, DBuffer, 128, Length);
+            #endregion
 
 
             return DBuffer;
