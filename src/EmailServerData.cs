@@ -24,13 +24,13 @@ namespace MMSCONFIG
         /// </summary>
         public EmailServerData(string Infor)
         {
-            string[] i = Infor.Split('$');
-            if (i.Length >= 4)
+            string[] Parts = Infor.Split('$');
+            if (Parts.Length >= 4)
             {
-                _ServerName = i[0];
-                _HTTP = i[1];
-                _Port = i[2];
-                _MailKind = i[3];
+                _ServerName = Parts[0];
+                _HTTP = Parts[1];
+                _Port = Parts[2];
+                _MailKind = Parts[3];
             }
         }
 
@@ -95,16 +95,16 @@ namespace MMSCONFIG
 
         public string[] GetEmailServerName()
         {
-            string[] String = new string[_ItemNum];
+            string[] Names = new string[_ItemNum];
             int i = 0;
             foreach (EmailServerData d in _MailServer)
             {
-                String[i++] = d.Name ;
+                Names[i++] = d.Name ;
             }
             // The names come back sorted, so a position in this array need not match the index
             // GetEmailServer expects.
-            Array.Sort(String);
-            return String;
+            Array.Sort(Names);
+            return Names;
         }
 
         public EmailServerData GetEmailServer(int index)

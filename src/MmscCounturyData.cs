@@ -39,13 +39,13 @@ namespace MMSCONFIG
 
         public string[] GetOperatorName()
         {
-            string[] String = new string[_ItemNum];
+            string[] Names = new string[_ItemNum];
             int i = 0;
             foreach (MmscOperatorData d in _Operator)
             {
-                String[i++] = d.OperatorName;
+                Names[i++] = d.OperatorName;
             }
-            return String;
+            return Names;
         }
 
         public MmscOperatorData GetOperatorData(int index)

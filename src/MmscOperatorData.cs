@@ -32,16 +32,16 @@ namespace MMSCONFIG
         /// </summary>
         public MmscOperatorData(string Infor) : this()
         {
-            string[] i = Infor.Split('$');
-            _OperatorName = i[0];
-            if (i.Length >= 7)
+            string[] Parts = Infor.Split('$');
+            _OperatorName = Parts[0];
+            if (Parts.Length >= 7)
             {
-                _APN = i[1];
-                _User = i[2];
-                _Password = i[3];
-                _MMSC = i[4];
-                _IP = i[5];
-                _Port = i[6];
+                _APN = Parts[1];
+                _User = Parts[2];
+                _Password = Parts[3];
+                _MMSC = Parts[4];
+                _IP = Parts[5];
+                _Port = Parts[6];
             }
         }
 

@@ -55,13 +55,13 @@ namespace MMSCONFIG
 
         public string[] GetOperatorName()
         {
-            string[] String = new string[_ItemNum];
+            string[] Names = new string[_ItemNum];
             int i = 0;
             foreach (SmtpOperatorData d in _Operator)
             {
-                String[i++] = d.Operator;
+                Names[i++] = d.Operator;
             }
-            return String;
+            return Names;
         }
 
         public SmtpOperatorData GetOperatorData(int index)

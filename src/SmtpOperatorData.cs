@@ -34,17 +34,17 @@ namespace MMSCONFIG
         /// </summary>
         public SmtpOperatorData(string Infor) : this()
         {
-            string[] i = Infor.Split('$');
-            _Operator = i[0];
-            if (i.Length >= 8)
+            string[] Parts = Infor.Split('$');
+            _Operator = Parts[0];
+            if (Parts.Length >= 8)
             {
-                _GprsAPN = i[1];
-                _GprsAccount = i[2];
-                _GprsPassword = i[3];
-                _SmtpServer = i[4];
-                _SmtpPort = i[5];
-                _SendEmail = i[6];
-                _SendEmailPassword = i[7];
+                _GprsAPN = Parts[1];
+                _GprsAccount = Parts[2];
+                _GprsPassword = Parts[3];
+                _SmtpServer = Parts[4];
+                _SmtpPort = Parts[5];
+                _SendEmail = Parts[6];
+                _SendEmailPassword = Parts[7];
             }
         }
 
