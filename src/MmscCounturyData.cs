@@ -56,8 +56,7 @@ namespace MMSCONFIG
                 return _Operator[index];
             else
             {
-                MmscOperatorData Nothing = new MmscOperatorData("Nothing");
-                return Nothing;
+                return new MmscOperatorData("Nothing");
             }
         }
 

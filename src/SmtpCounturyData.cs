@@ -72,8 +72,7 @@ namespace MMSCONFIG
                 return _Operator[index];
             else
             {
-                SmtpOperatorData Nothing = new SmtpOperatorData("Nothing");
-                return Nothing;
+                return new SmtpOperatorData("Nothing");
             }
         }
 
