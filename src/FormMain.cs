@@ -58,7 +58,7 @@ namespace MMSCONFIG
             gpBHt300.Top = -10;
             gpBHt300.Width = 800;
             gpBHt300.Height = 600;
-            DispayDateTime();
+            DisplayDateTime();
         }
         #endregion
 
@@ -166,7 +166,7 @@ namespace MMSCONFIG
             }
         }
 
-        private void DispayDateTime() {
+        private void DisplayDateTime() {
             cbDateTime.Items.Clear();
             // Only the first three date formats produce a string. If cbDateFormat holds anything
             // else, cbDateTime stays empty and the Items[0] read below throws.
@@ -487,17 +487,17 @@ namespace MMSCONFIG
                                 foreach (XmlNode node2 in Country)
                                 {
                                     XmlElement Operator = (XmlElement)node2;
-                                    string Optorinfor = "";
+                                    string OperatorInfor = "";
                                     foreach (XmlNode node3 in Operator)
                                     {
                                         // Operator fields are joined in document order, each
                                         // followed by '$'. For example, fields a, b, c give
                                         // "a$b$c$". The operator class receives them by position,
                                         // so field order in the file matters.
-                                        Optorinfor += node3.InnerText;
-                                        Optorinfor += "$";
+                                        OperatorInfor += node3.InnerText;
+                                        OperatorInfor += "$";
                                     }
-                                    MmscOperatorData opData = new MmscOperatorData(Optorinfor);
+                                    MmscOperatorData opData = new MmscOperatorData(OperatorInfor);
                                     ctData.Add(opData);
                                 }
                             }
@@ -546,12 +546,12 @@ namespace MMSCONFIG
                             if (Country.HasChildNodes) {
                                 foreach (XmlNode node2 in Country) {
                                     XmlElement Operator = (XmlElement)node2;
-                                    string Optorinfor = "";
+                                    string OperatorInfor = "";
                                     foreach (XmlNode node3 in Operator) {
-                                        Optorinfor += node3.InnerText;
-                                        Optorinfor += "$";
+                                        OperatorInfor += node3.InnerText;
+                                        OperatorInfor += "$";
                                     }
-                                    SmtpOperatorData opData = new SmtpOperatorData(Optorinfor);
+                                    SmtpOperatorData opData = new SmtpOperatorData(OperatorInfor);
                                     ctData.Add(opData);
                                 }
                             }
@@ -592,21 +592,21 @@ namespace MMSCONFIG
                     XmlNodeList nodeList = node.ChildNodes;
                     foreach (XmlNode node1 in nodeList)
                     {
-                        XmlElement Country = (XmlElement)node1;
+                        XmlElement Server = (XmlElement)node1;
                         // Only "SERVER" elements that have children produce an entry. Their fields
                         // are joined with '$' in document order.
-                        if (Country.Name == "SERVER")
+                        if (Server.Name == "SERVER")
                         {
-                            if (Country.HasChildNodes)
+                            if (Server.HasChildNodes)
                             {
-                                string Optorinfor = "";
-                                foreach (XmlNode node3 in Country)
+                                string ServerInfor = "";
+                                foreach (XmlNode node3 in Server)
                                 {
-                                    Optorinfor += node3.InnerText;
-                                    Optorinfor += "$";
+                                    ServerInfor += node3.InnerText;
+                                    ServerInfor += "$";
                                 }
-                                EmailServerData opData = new EmailServerData(Optorinfor);
-                                listEmailServer.Add(opData);
+                                EmailServerData svData = new EmailServerData(ServerInfor);
+                                listEmailServer.Add(svData);
                             }
                         }
                     }
@@ -751,7 +751,7 @@ namespace MMSCONFIG
         }
 
         private void timerDisplayDateTime_Tick(object sender, EventArgs e) {
-            DispayDateTime();
+            DisplayDateTime();
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace MMSCONFIG
         private string _MMSC;          //The MMSC item name length is 48 bytes
         private string _GatewayIP;     //The GatewayIP item name length is 16 bytes
         private string _GatewayPort;   //The Port item name length is 8 bytes
-        private string _Reserver;
+        private string _Reserved;
 
         public OperatorBinaryFile()
         {
@@ -29,7 +29,7 @@ namespace MMSCONFIG
             _MMSC = "";
             _GatewayIP = "";
             _GatewayPort = "";
-            _Reserver = "";
+            _Reserved = "";
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace MMSCONFIG
             _MMSC = Mod.MMSC;
             _GatewayIP = Mod.IP;
             _GatewayPort = Mod.Port;
-            _Reserver = "";
+            _Reserved = "";
         }
         
         /// <summary>
@@ -62,7 +62,7 @@ namespace MMSCONFIG
             _MMSC = "";
             _GatewayIP = "";
             _GatewayPort = "";
-            _Reserver = "";
+            _Reserved = "";
         }
 
         /// <summary>

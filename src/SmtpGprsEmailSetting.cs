@@ -9,13 +9,13 @@ namespace MMSCONFIG
 	{
 		private String _name;
 		private String _apn;
-		private String _acount;
+		private String _account;
 		private String _password;
 		public SmtpGprsUI()
 		{
 			this._name="Gprs Setting";
 			this._apn="APN";
-			this._acount="Account";
+			this._account="Account";
 			this._password="Password";
 		}
 		public SmtpGprsUI(String Infor)
@@ -31,14 +31,14 @@ namespace MMSCONFIG
 				// "a$$c$d" are kept as empty strings.
 				this._name=st[i++];
 				this._apn=st[i++];
-				this._acount=st[i++];
+				this._account=st[i++];
 				this._password=st[i++];
 			}
 			else
 			{
 				this._name="Gprs Setting";
 				this._apn="APN";
-				this._acount="Account";
+				this._account="Account";
 				this._password="Password";
 			}
 		}
@@ -60,7 +60,7 @@ namespace MMSCONFIG
 		{
 			get
 			{
-				return this._acount;
+				return this._account;
 			}
 		}
 		public String Password
