@@ -681,7 +681,6 @@ namespace MMSCONFIG
                     catch (Exception ex)
                     {
                         MessageBox.Show(ex.Message);
-                        return;
                     }
                 }
             }
